@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.GasConsumption.Localization
+{
+    public class GasConsumptionResource
+    {
+    }
+}
