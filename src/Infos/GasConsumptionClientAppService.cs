@@ -19,7 +19,8 @@ namespace Zalvotia.Ics.GasConsumption.Infos
         {
             var client = mapper.Map<GasConsumptionClient>(input);
             client.Id = Guid.NewGuid();
-            return Task.FromResult(_clients[client.Id] = client);
+            _clients[client.Id] = client;
+            return Task.CompletedTask;
         }
 
         public Task UpdateAsync(Guid id, UpdateGasConsumptionClientDto input) => Task.FromResult(mapper.Map(input, _clients[id]));
