@@ -26,29 +26,25 @@ namespace Zalvotia.Ics.GasConsumption.Web.Menus
 
             // Each permission name equals its item name. Items are added in check order, so
             // reordering these blocks reorders the menu.
-            var hasPermission_Record = await context.IsGrantedAsync("GasConsumption.GasConsumptionRecord");
-            if (hasPermission_Record)
+            if (await context.IsGrantedAsync("GasConsumption.GasConsumptionRecord"))
             {
                 group.AddItem(new ApplicationMenuItem("GasConsumption.GasConsumptionRecord",
                     l["Menu:GasConsumptionRecord"],
                     "/GasConsumption/Records/GasConsumptionRecord"));
             }
-            var hasPermission_AlarmRecord = await context.IsGrantedAsync("GasConsumption.GasConsumptionAlarmRecord");
-            if (hasPermission_AlarmRecord)
+            if (await context.IsGrantedAsync("GasConsumption.GasConsumptionAlarmRecord"))
             {
                 group.AddItem(new ApplicationMenuItem("GasConsumption.GasConsumptionAlarmRecord",
                     l["Menu:GasConsumptionAlarmRecord"],
                     "/GasConsumption/Records/GasConsumptionAlarmRecord"));
             }
-            var hasPermission_Plan = await context.IsGrantedAsync("GasConsumption.GasConsumptionPlan");
-            if (hasPermission_Plan)
+            if (await context.IsGrantedAsync("GasConsumption.GasConsumptionPlan"))
             {
                 group.AddItem(new ApplicationMenuItem("GasConsumption.GasConsumptionPlan",
                     l["Menu:GasConsumptionPlan"],
                     "/GasConsumption/Records/GasConsumptionPlan"));
             }
-            var hasPermission_Client = await context.IsGrantedAsync("GasConsumption.GasConsumptionClient");
-            if (hasPermission_Client)
+            if (await context.IsGrantedAsync("GasConsumption.GasConsumptionClient"))
             {
                 group.AddItem(new ApplicationMenuItem("GasConsumption.GasConsumptionClient",
                     l["Menu:GasConsumptionClient"],
