@@ -44,7 +44,8 @@ namespace Zalvotia.Ics.GasConsumption.Web.Pages.GasConsumption.Infos.GasConsumpt
         public virtual async Task<IActionResult> OnPostAsync()
         {
             var input = ObjectMapper.Map<EditGasConsumptionClientViewModel, UpdateGasConsumptionClientDto>(ViewModel);
-            await _service.UpdateAsync(Id, input);            return NoContent();
+            await _service.UpdateAsync(Id, input);
+            return NoContent();
         }
     }
 }
